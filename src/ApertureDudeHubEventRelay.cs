@@ -57,18 +57,18 @@ public class ApertureDudeHubEventRelay : MonoBehaviour {
 	}
 
 	public void VO_Entrance () {
-		this.playTauntSounds.Invoke();
+		this.playVOEntrance.Invoke();
 	}
 
 	public void VO_LostHelmet () {
-		this.playTauntSounds.Invoke();
+		this.playVOLostHelmet.Invoke();
 	}
 
 		public void VO_Running () {
-		this.playTauntSounds.Invoke();
+		this.playVORunning.Invoke();
 	}
 
 	public void VO_Exertion () {
-		this.playTauntSounds.Invoke();
+		this.playVOExertion.Invoke();
 	}
 }

@@ -65,6 +65,23 @@ public class RelayTests
     }
 
     [Fact]
+    public void HubRelayRunsEachOwnEvent()
+    {
+        AssertEachRunsOwnEvent<ApertureDudeHubEventRelay>(
+            "PlayFS", "playFootSound",
+            "PlayAttackSound", "playAttackSounds",
+            "PlayJumpStart", "playJumpStartSounds",
+            "AttackHit", "playAttackHitSounds",
+            "PlayJumpLand", "playJumpLandSounds",
+            "VO_OnFire", "playOnFireSounds",
+            "VO_Taunt", "playTauntSounds",
+            "VO_Entrance", "playVOEntrance",
+            "VO_LostHelmet", "playVOLostHelmet",
+            "VO_Running", "playVORunning",
+            "VO_Exertion", "playVOExertion");
+    }
+
+    [Fact]
     public void ApplyDamageRunsItsEvent()
     {
         AssertEachRunsOwnEvent<ApplyDamageEvent>("ApplyDamage", "applyDamageEvent");
