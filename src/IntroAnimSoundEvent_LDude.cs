@@ -12,6 +12,7 @@ public class IntroAnimSoundEvent_LDude : MonoBehaviour
     public UnityEngine.Events.UnityEvent frame416;
     public UnityEngine.Events.UnityEvent frame457;
     public UnityEngine.Events.UnityEvent frame494;
+    public UnityEngine.Events.UnityEvent soundFrame0;
     [Header("Old")]
     public UnityEngine.Events.UnityEvent frame384;
     public UnityEngine.Events.UnityEvent middleFrame495;
@@ -24,7 +25,7 @@ public class IntroAnimSoundEvent_LDude : MonoBehaviour
     public void PlayLeftFrame416() { frame416.Invoke(); }
     public void PlayLeftFrame457() { frame457.Invoke(); }
     public void PlayLeftFrame494() { frame494.Invoke(); }
-    public void PlaySoundFrame0() { }
+    public void PlaySoundFrame0() { soundFrame0.Invoke(); }
 
     public void PlayLeftFrame384() { frame384.Invoke(); }
     public void PlayMiddleFrame495() { middleFrame495.Invoke(); }

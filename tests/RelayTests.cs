@@ -88,6 +88,20 @@ public class RelayTests
     }
 
     [Fact]
+    public void LeftIntroRelayRunsEachOwnEvent()
+    {
+        AssertEachRunsOwnEvent<IntroAnimSoundEvent_LDude>(
+            "PlayLeftFrame77", "frame77",
+            "PlayLeftFrame393", "frame393",
+            "PlayLeftFrame416", "frame416",
+            "PlayLeftFrame457", "frame457",
+            "PlayLeftFrame494", "frame494",
+            "PlaySoundFrame0", "soundFrame0",
+            "PlayLeftFrame384", "frame384",
+            "PlayMiddleFrame495", "middleFrame495");
+    }
+
+    [Fact]
     public void RightIntroRelayRunsEachOwnEvent()
     {
         AssertEachRunsOwnEvent<IntroAnimSoundEvent_RDude>(
