@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -51,34 +52,30 @@ public class RelayTests
             "PlayCartOutro2Music", "cartOutro2Music");
     }
 
+    /// <summary>The methods and events of the plain relay, which the hub relay also has.</summary>
+    private static readonly string[] PlainRelayPairs = {
+        "PlayFS", "playFootSound",
+        "PlayAttackSound", "playAttackSounds",
+        "PlayJumpStart", "playJumpStartSounds",
+        "AttackHit", "playAttackHitSounds",
+        "PlayJumpLand", "playJumpLandSounds",
+        "VO_OnFire", "playOnFireSounds",
+        "VO_Taunt", "playTauntSounds" };
+
     [Fact]
     public void EventRelayRunsEachOwnEvent()
     {
-        AssertEachRunsOwnEvent<ApertureDudeEventRelay>(
-            "PlayFS", "playFootSound",
-            "PlayAttackSound", "playAttackSounds",
-            "PlayJumpStart", "playJumpStartSounds",
-            "AttackHit", "playAttackHitSounds",
-            "PlayJumpLand", "playJumpLandSounds",
-            "VO_OnFire", "playOnFireSounds",
-            "VO_Taunt", "playTauntSounds");
+        AssertEachRunsOwnEvent<ApertureDudeEventRelay>(PlainRelayPairs);
     }
 
     [Fact]
     public void HubRelayRunsEachOwnEvent()
     {
-        AssertEachRunsOwnEvent<ApertureDudeHubEventRelay>(
-            "PlayFS", "playFootSound",
-            "PlayAttackSound", "playAttackSounds",
-            "PlayJumpStart", "playJumpStartSounds",
-            "AttackHit", "playAttackHitSounds",
-            "PlayJumpLand", "playJumpLandSounds",
-            "VO_OnFire", "playOnFireSounds",
-            "VO_Taunt", "playTauntSounds",
+        AssertEachRunsOwnEvent<ApertureDudeHubEventRelay>(PlainRelayPairs.Concat(new[] {
             "VO_Entrance", "playVOEntrance",
             "VO_LostHelmet", "playVOLostHelmet",
             "VO_Running", "playVORunning",
-            "VO_Exertion", "playVOExertion");
+            "VO_Exertion", "playVOExertion" }).ToArray());
     }
 
     [Fact]
